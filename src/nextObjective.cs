@@ -1,0 +1,11 @@
+using UnityEngine;
+
+public class nextObjective : MonoBehaviour
+{
+    public GameObject objective;
+
+    public void EnableNextObjective()
+    {
+        objective.SetActive(true);
+    }
+}
